@@ -2,8 +2,8 @@ using System;
 using System.Linq;
 using EntitiesModel;
 
-var admin = new Acc_tbAdminAccount { ADA_ID = "A1", ADA_Username = "admin", ADA_Name = "Administrator", ADA_Active = "Y" };
-var customer = new Acc_tbCustomerMasterDetails { CMD_ID = "C1", CMD_Name = "Acme Bikes", CMD_LastUser = admin.ADA_Username, CMD_LastDate = DateTime.Now };
+var admin = new Acc_tbAdminAccount { ADA_ID = "A1", ADA_Username = "admin", ADA_Name = "Administrator", ADA_Active = "Y", ADA_LastUser = "admin" };
+var customer = new Acc_tbCustomerMasterDetails { CMD_ID = "C1", CMD_Name = "Acme Bikes", CMD_LastUser = admin.ADA_Username };
 var customerAccount = new Acc_tbCustomerAccount { CUA_ID = "CA1", CUA_Username = "acme", CMD_ID = customer.CMD_ID, CUA_LastUser = admin.ADA_Username };
 var maker = new Acc_tbMakerMasterDetails { MMD_ID = "M1", MMD_Name = "Steelworks", CMD_ID = customer.CMD_ID, MMD_LastUser = admin.ADA_Username };
 var makerAccount = new Acc_tbMakerAccount { MAA_ID = "MA1", MAA_Username = "steel", MMD_ID = maker.MMD_ID, MAA_LastUser = admin.ADA_Username };
