@@ -415,7 +415,7 @@ namespace EntitiesModel
         }
         protected override void InsertItem(int index, T item)
         {
-            if (!(Contains(item)))
+            if (!Contains(item))
             {
                 base.InsertItem(index, item);
             }
